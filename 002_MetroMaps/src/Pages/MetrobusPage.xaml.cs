@@ -1,0 +1,21 @@
+/*
+ * Loads the metrobus page from its XAML and pads it per platform: 30 on top and 10 elsewhere on
+ * iOS, 20 on every side otherwise.
+ */
+using Xamarin.Forms;
+
+namespace MetroMaps.Pages
+{
+    public partial class MetrobusPage : ContentPage
+    {
+        public MetrobusPage()
+        {
+            InitializeComponent();
+            Padding = Device.OnPlatform(
+                new Thickness(10, 30, 10, 10),
+                new Thickness(20),
+                new Thickness(20)
+            );
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using GalaSoft.MvvmLight.Command;
+using MetroMaps.Services;
+using System.Windows.Input;
+using Xamarin.Forms;
+
+namespace MetroMaps.ViewModels
+{
+    public class EstacionesMetroViewModel
+    {
+        NavigationService navigationService;
+        public string Title { get; set; }
+        public string Icon { get; set; }
+        public string Description { get; set; }
+        public string IconStart { get; set; }
+        public string IconEnd { get; set; }
+        public string PageName { get; set; }
+
+        public EstacionesMetroViewModel()
+        {
+            this.navigationService= new NavigationService();
+        }
+       
+        public ICommand ListEstacionesMetroItemCommand
+        {
+            get
+            {
+                return new RelayCommand(
+                    () =>
+                    {
+                        navigationService.Navigate(PageName);
+                    });
+            }
+        }
+    }
+}
