@@ -3,7 +3,6 @@ namespace MetroMaps.ViewModels
     using System.Collections.ObjectModel;
     using System.Windows.Input;
     using MetroMaps.Services;
-    using Views;
     using GalaSoft.MvvmLight.Command;
 
     public class MainViewModel
