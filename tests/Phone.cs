@@ -16,20 +16,23 @@ namespace MetroMaps.Tests
     {
         static readonly string Sandbox = Path.Combine(Path.GetTempPath(), "MetroMaps.Tests." + Environment.ProcessId);
 
-        /// <summary>Launches the app on a fresh database.</summary>
-        public static AppDelegate Launch()
+        /// <summary>Launches the app, by default on a fresh database.</summary>
+        public static AppDelegate Launch(bool freshDatabase = true)
         {
             AppDelegate.PrepareSandbox(Sandbox);
-            File.Delete(Path.Combine(Sandbox, "Library", "RecordatoriodB.db3"));
+            if (freshDatabase)
+            {
+                File.Delete(Path.Combine(Sandbox, "Library", "RecordatoriodB.db3"));
+            }
             var phone = new AppDelegate();
             phone.FinishedLaunching();
             return phone;
         }
 
         /// <summary>Launches the app and taps the welcome page's button.</summary>
-        public static AppDelegate Start()
+        public static AppDelegate Start(bool freshDatabase = true)
         {
-            var phone = Launch();
+            var phone = Launch(freshDatabase);
             Click(phone.Application.MainPage, "Comenzar");
             return phone;
         }
@@ -60,6 +63,9 @@ namespace MetroMaps.Tests
 
         public static List<string> CellTexts(Page page, int label = 0) =>
             Cells(page).Select(cell => Texts(((ViewCell)cell).View)[label]).ToList();
+
+        public static string MapUrl(Page page) =>
+            ((UrlWebViewSource)Descendants(page).OfType<WebView>().Single().Source).Url;
 
         /// <summary>Taps the cell whose first label reads <paramref name="text"/>.</summary>
         public static void Tap(Page page, string text)

@@ -16,13 +16,12 @@ namespace MetroMaps.iOS
             LoadApplication(new App());
         }
 
-        // iOS gives each app a sandbox whose Documents folder is the home folder, with Library beside it.
+        // iOS gives each app a sandbox as its home folder, holding Documents (the Personal folder) and Library.
         public static void PrepareSandbox(string sandbox)
         {
-            var documents = Path.Combine(sandbox, "Documents");
-            Directory.CreateDirectory(documents);
+            Directory.CreateDirectory(Path.Combine(sandbox, "Documents"));
             Directory.CreateDirectory(Path.Combine(sandbox, "Library"));
-            Environment.SetEnvironmentVariable("HOME", documents);
+            Environment.SetEnvironmentVariable("HOME", sandbox);
         }
 
         public static void Print(Element element)

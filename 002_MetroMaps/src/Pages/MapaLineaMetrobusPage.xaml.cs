@@ -17,6 +17,12 @@ namespace MetroMaps.Pages
                 new Thickness(20));
         }
 
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            verMensaje();
+        }
+
         async void verMensaje()
         {
             // DisplayAlert returns true for Si and false for No.
