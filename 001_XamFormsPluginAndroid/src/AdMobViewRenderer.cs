@@ -1,7 +1,9 @@
 using Android.Gms.Ads;
-using Xam.FormsPlugin.Abstractions;
+using MetroMaps;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: ExportRenderer(typeof(AdMobView), typeof(Xam.FormsPlugin.Android.AdMobViewRenderer))]
 
 namespace Xam.FormsPlugin.Android
 {
