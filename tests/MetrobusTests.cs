@@ -18,7 +18,7 @@ namespace MetroMaps.Tests
         }
 
         [Fact]
-        public void EachLineOpensItsStationsAndFourNorteRunsFromBuenavistaToTerminalTwo()
+        public void EachLineOpensItsStationsFromTheFirstToTheLastThatItNamesAndFourNorteRunsFromBuenavistaToTerminalTwo()
         {
             var lines = new[] { "Línea 1", "Línea 2", "Línea 3", "Línea 4 Norte", "Línea 4 Sur", "Línea 5", "Línea 6" };
             var pages = new[] { "Uno", "Dos", "Tres", "CuatroN", "CuatroS", "Cinco", "Seis" };
@@ -27,12 +27,16 @@ namespace MetroMaps.Tests
             Tap(Shown, "Metrobús");
             var list = Assert.IsType<EstacionesMetrobusPage>(Shown);
             Assert.Equal(lines, CellTexts(list));
+            var ends = CellTexts(list, 1);
 
             for (var i = 0; i < lines.Length; i++)
             {
                 Tap(list, lines[i]);
                 Assert.Equal("Linea" + pages[i] + "MBPage", Shown.GetType().Name);
                 Assert.Equal(lines[i], Shown.Title);
+                var line = CellTexts(Shown);
+                Assert.Equal(ends[i].Split(" - ")[0], line.First());
+                Assert.StartsWith(ends[i].Split(" - ")[1], line.Last());
                 App.Navigator.PopAsync();
             }
 

@@ -2380,8 +2380,8 @@ namespace MetroMaps.ViewModels
             this.LineaCincoMetrobus = new ObservableCollection<LineasMetroViewModel> {
                 new LineasMetroViewModel 
                 { 
-                    Icon = "mbBuenavista.png", 
-                    Description = "Buenavista",
+                    Icon = "mbRioRemedios.png", 
+                    Description = "Río de los Remedios",
                     PageName = string.Empty
                 },
                 new LineasMetroViewModel 
