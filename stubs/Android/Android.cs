@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Android's Context and View: a native view knows the context it was made in.
+// Stand-in for Xamarin.Android's Context and View: a native view is made in a context.
 namespace Android.Content
 {
     public class Context
@@ -12,9 +12,6 @@ namespace Android.Views
     {
         public View(Content.Context context)
         {
-            Context = context;
         }
-
-        public Content.Context Context { get; }
     }
 }
