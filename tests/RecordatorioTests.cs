@@ -36,12 +36,13 @@ namespace MetroMaps.Tests
         public void NewRemindersAreSavedAndListedWithTheEditHint()
         {
             Start();
-            Assert.False(OpenReminders().FindByName<Label>("editarLabel").IsVisible);
+            var list = OpenReminders();
+            Assert.False(list.FindByName<Label>("editarLabel").IsVisible);
 
             Add("Tarjeta", "Recargar la tarjeta", true);
             Add("Boleto", "Comprar boletos", false);
 
-            var list = Assert.IsType<RecordatorioPage>(Shown);
+            Assert.Same(list, Shown);
             Assert.True(list.FindByName<Label>("editarLabel").IsVisible);
             Assert.Equal(new[] { "Tarjeta", "Boleto" }, CellTexts(list, 1));
             Assert.Equal(new[] { true, false }, Listed(list).Select(r => r.Urgente));
@@ -70,9 +71,9 @@ namespace MetroMaps.Tests
         public void EditingAReminderUpdatesItAndItsChecksStand()
         {
             var phone = Start();
-            OpenReminders();
+            var list = OpenReminders();
             Add("Tarjeta", "Recargar la tarjeta", false);
-            Open(Shown, 0);
+            Open(list, 0);
             var edit = Assert.IsType<EditRecordatorioPage>(Shown);
             Assert.Equal("Tarjeta", edit.FindByName<Entry>("nameEntry").Text);
 
@@ -85,7 +86,8 @@ namespace MetroMaps.Tests
             Click(edit, "Actualizar");
 
             Assert.Equal("Recordatorio actualizado correctamente", phone.Alerts.Last().Message);
-            var updated = Listed(Assert.IsType<RecordatorioPage>(Shown)).Single();
+            Assert.Same(list, Shown);
+            var updated = Listed(list).Single();
             Assert.Equal("Tarjeta del Metrobús", updated.Name);
             Assert.True(updated.Urgente);
         }
@@ -94,10 +96,10 @@ namespace MetroMaps.Tests
         public void DeletingAReminderTakesASiAndNoKeepsIt()
         {
             var phone = Start();
-            OpenReminders();
+            var list = OpenReminders();
             Add("Tarjeta", "Recargar la tarjeta", false);
             Add("Boleto", "Comprar boletos", false);
-            Open(Shown, 0);
+            Open(list, 0);
             var edit = Shown;
 
             phone.AlertAnswers.Enqueue(false);
@@ -107,11 +109,12 @@ namespace MetroMaps.Tests
             phone.AlertAnswers.Enqueue(true);
             Click(edit, "Eliminar");
             Assert.Equal("Recordatorio borrado correctamente", phone.Alerts.Last().Message);
-            Assert.Equal(new[] { "Boleto" }, Listed(Assert.IsType<RecordatorioPage>(Shown)).Select(r => r.Name));
+            Assert.Same(list, Shown);
+            Assert.Equal(new[] { "Boleto" }, Listed(list).Select(r => r.Name));
 
-            Open(Shown, 0);
+            Open(list, 0);
             Click(Shown, "Regresar");
-            Assert.Single(Listed(Assert.IsType<RecordatorioPage>(Shown)));
+            Assert.Same(list, Shown);
         }
     }
 }

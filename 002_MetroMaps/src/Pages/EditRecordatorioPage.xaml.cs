@@ -63,7 +63,7 @@ namespace MetroMaps.Pages
                 "Confirmación",
                 "Recordatorio actualizado correctamente",
                 "Aceptar");
-            await Navigation.PushAsync(new RecordatorioPage());
+            await Navigation.PopAsync();
         }
 
         async void deleteButton_Clicked(object sender, EventArgs e)
@@ -88,12 +88,12 @@ namespace MetroMaps.Pages
                 "Confirmación",
                 "Recordatorio borrado correctamente",
                 "Aceptar");
-            await Navigation.PushAsync(new RecordatorioPage());
+            await Navigation.PopAsync();
         }
 
         async void backButton_Clicked(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new RecordatorioPage());
+            await Navigation.PopAsync();
         }
     }
 }

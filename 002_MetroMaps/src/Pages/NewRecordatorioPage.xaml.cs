@@ -55,7 +55,7 @@ namespace MetroMaps.Pages
 
 			limpiarCampos();
 				
-			await Navigation.PushAsync(new RecordatorioPage());
+			await Navigation.PopAsync();
 		}
 
 		void limpiarCampos()

@@ -1319,7 +1319,7 @@ namespace MetroMaps.ViewModels
                 new MapasMetroViewModel {Image = "mapaLineaB.png"}
             };
             this.MapaLineaDoceMetro = new ObservableCollection<MapasMetroViewModel> {
-                new MapasMetroViewModel {Image = "mapaLineaB.png"}
+                new MapasMetroViewModel {Image = "mapaLineaDoce.png"}
             };
         }
 
@@ -1754,7 +1754,7 @@ namespace MetroMaps.ViewModels
                     PageName = string.Empty
                 },
                 new LineasMetroViewModel { 
-                    Icon = "mbGeneralAntonio", 
+                    Icon = "mbGeneralAntonio.png", 
                     Description = "General Antonio de León",
                     PageName = string.Empty
                 },
