@@ -22,7 +22,7 @@ namespace MetroMaps.Pages
 
            
 
-            var mapPosition = new Label
+            var googleMapsLabel = new Label
             {
                 Text = "Calcula tu ruta",
                 FontSize = 18,
@@ -60,7 +60,7 @@ namespace MetroMaps.Pages
 
             var stackLayout = new StackLayout();
 
-            stackLayout.Children.Add(mapPosition);
+            stackLayout.Children.Add(googleMapsLabel);
             // FillAndExpand on the web view makes it take all height the heading and button leave
             // free.
             stackLayout.Children.Add(map);

@@ -48,7 +48,7 @@ namespace MetroMaps.Pages
             // The diagram is fetched over the network each time the page is shown rather than read
             // from the app, so it appears only when the image host is reachable. FillAndExpand
             // gives the web view all vertical space left after the title and button.
-            var webview2 = new WebView
+            var webView = new WebView
             {
                 Source = new UrlWebViewSource
                 {
@@ -74,7 +74,7 @@ namespace MetroMaps.Pages
                 Children =
                 {
                      itemTitle,
-                     webview2,
+                     webView,
                      backButton
                 }
             };
@@ -129,7 +129,7 @@ namespace MetroMaps.Pages
             };
 
             // Line Eight diagram, loaded as an SVG image directly into the web view.
-            var webview2 = new WebView
+            var webView = new WebView
             {
                 Source = new UrlWebViewSource
                 {
@@ -151,7 +151,7 @@ namespace MetroMaps.Pages
                 Children =
                 {
                      itemTitle,
-                     webview2,
+                     webView,
                      backButton
                 }
             };
@@ -195,7 +195,7 @@ namespace MetroMaps.Pages
             };
 
             // Line Six diagram, also an SVG loaded straight into the web view.
-            var webview2 = new WebView
+            var webView = new WebView
             {
                 Source = new UrlWebViewSource
                 {
@@ -217,7 +217,7 @@ namespace MetroMaps.Pages
                 Children =
                 {
                      itemTitle,
-                     webview2,
+                     webView,
                      backButton
                 }
             };
@@ -262,7 +262,7 @@ namespace MetroMaps.Pages
             };
 
             // Line Seven diagram, also an SVG.
-            var webview2 = new WebView
+            var webView = new WebView
             {
                 Source = new UrlWebViewSource
                 {
@@ -284,7 +284,7 @@ namespace MetroMaps.Pages
                 Children =
                 {
                      itemTitle,
-                     webview2,
+                     webView,
                      backButton
                 }
             };
@@ -328,7 +328,7 @@ namespace MetroMaps.Pages
             };
 
             // Line Three diagram, also an SVG.
-            var webview2 = new WebView
+            var webView = new WebView
             {
                 Source = new UrlWebViewSource
                 {
@@ -350,7 +350,7 @@ namespace MetroMaps.Pages
                 Children =
                 {
                      itemTitle,
-                     webview2,
+                     webView,
                      backButton
                 }
             };
@@ -396,7 +396,7 @@ namespace MetroMaps.Pages
             // Unlike the other map pages, this URL points to a PNG rendering of the diagram rather
             // than the SVG file, so the web view shows a fixed-resolution raster image instead of
             // a vector one.
-            var webview2 = new WebView
+            var webView = new WebView
             {
                 Source = new UrlWebViewSource
                 {
@@ -418,7 +418,7 @@ namespace MetroMaps.Pages
                 Children =
                 {
                      itemTitle,
-                     webview2,
+                     webView,
                      backButton
                 }
             };

@@ -41,7 +41,7 @@ namespace MetroMaps.Pages
 				return;
 			}
 
-			var recordatorio = new Pages.Classes.Recordatorio
+			var recordatorio = new Recordatorio
 			{
 				Name = nameEntry.Text,
 				Description = descriptionEditor.Text,

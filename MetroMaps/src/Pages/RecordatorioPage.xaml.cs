@@ -53,7 +53,7 @@ namespace MetroMaps.Pages
 
 		async void NewRecordatoriorButton_Clicked(object sender, EventArgs e)
 		{
-			await Navigation.PushAsync(new Pages.NewRecordatorioPage());
+			await Navigation.PushAsync(new NewRecordatorioPage());
 		}
 
 		async void listaListView_ItemTapped(object sender, ItemTappedEventArgs e)

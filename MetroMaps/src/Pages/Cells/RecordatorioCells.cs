@@ -41,25 +41,25 @@ namespace MetroMaps.Pages.Cells
 			};
 			urgente.SetBinding(Switch.IsToggledProperty, "Urgente");
 
-			var layout1 = new StackLayout
+			var titleLayout = new StackLayout
 			{
 				Children = { title, name },
 				Orientation = StackOrientation.Vertical,
 			};
 
-			var layout2 = new StackLayout
+			var detailLayout = new StackLayout
 			{
 				Children = { description, urgente },
 				Orientation = StackOrientation.Vertical
 			};
 
-			var layout3 = new StackLayout
+			var rowLayout = new StackLayout
 			{
-				Children = { layout1, layout2 },
+				Children = { titleLayout, detailLayout },
 				Orientation = StackOrientation.Horizontal
 			};
 
-			View = layout3;
+			View = rowLayout;
 		}
 
 	}
